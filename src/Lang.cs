@@ -37,13 +37,7 @@ namespace ITrainerExtension
             if (obj == null)
                 return;
 
-            // Decorator must be tested before FrameworkElement because it is one; a Border's own
-            // Lang resource, context menu and tooltip are therefore skipped.
-            if (obj is Decorator decorator)
-            {
-                ChangeLanguage(decorator.Child);
-            }
-            else if (obj is GridView gridView)
+            if (obj is GridView gridView)
             {
                 // GridView is not a FrameworkElement; only element headers are translated, plain
                 // string headers are left as they are.
@@ -94,6 +88,10 @@ namespace ITrainerExtension
                     foreach (object child in panel.Children)
                         ChangeLanguage(child);
                 }
+
+                // Child
+                if (frameworkElement is Decorator decorator)
+                    ChangeLanguage(decorator.Child);
 
                 // Items
                 if (frameworkElement is ItemsControl itemsControl)

@@ -101,12 +101,12 @@ namespace ITrainerExtension
                 }
 
                 // Content
-                if (frameworkElement is ContentControl contentControl2)
-                    ChangeLanguage(contentControl2.Content);
+                if (frameworkElement is ContentControl contentOwner)
+                    ChangeLanguage(contentOwner.Content);
 
                 // Header
-                if (frameworkElement is HeaderedContentControl headeredContentControl2)
-                    ChangeLanguage(headeredContentControl2.Header);
+                if (frameworkElement is HeaderedContentControl headerOwner)
+                    ChangeLanguage(headerOwner.Header);
 
                 // ListView
                 if (frameworkElement is ListView listView)
